@@ -110,6 +110,7 @@ namespace 接点アナログMonitor
                 MasterStrage(master);
                 
                 iflogprocess.Start();// ロギング処理
+                if (ifinfo.GetCSVOutFlag()) csvoutput.CSVProcess();// CSV出力処理
             }
         }
         /// <summary>

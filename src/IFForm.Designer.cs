@@ -105,6 +105,8 @@ namespace 接点アナログMonitor
             this.設定ページを開くToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.グラフ表示ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.グラフページを開くToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.CSVToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.設定ページを開くToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.Label_AnalogAVG = new System.Windows.Forms.Label();
             this.TextBox_Analog1AVG = new System.Windows.Forms.TextBox();
             this.TextBox_Analog4AVG = new System.Windows.Forms.TextBox();
@@ -963,6 +965,7 @@ namespace 接点アナログMonitor
             this.設定読込ToolStripMenuItem,
             this.閾値設定ToolStripMenuItem,
             this.単位変換ToolStripMenuItem,
+            this.CSVToolStripMenuItem,
             this.グラフ表示ToolStripMenuItem});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
@@ -1028,6 +1031,22 @@ namespace 接点アナログMonitor
             this.設定ページを開くToolStripMenuItem.Size = new System.Drawing.Size(191, 26);
             this.設定ページを開くToolStripMenuItem.Text = "設定ページを開く";
             this.設定ページを開くToolStripMenuItem.Click += new System.EventHandler(this.設定ページを開くToolStripMenuItem_Click);
+            // 
+            // CSVToolStripMenuItem
+            // 
+            this.CSVToolStripMenuItem.BackColor = System.Drawing.SystemColors.InactiveCaption;
+            this.CSVToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.設定ページを開くToolStripMenuItem1});
+            this.CSVToolStripMenuItem.Name = "CSVToolStripMenuItem";
+            this.CSVToolStripMenuItem.Size = new System.Drawing.Size(83, 24);
+            this.CSVToolStripMenuItem.Text = "CSV出力";
+            // 
+            // 設定ページを開くToolStripMenuItem1
+            // 
+            this.設定ページを開くToolStripMenuItem1.Name = "設定ページを開くToolStripMenuItem1";
+            this.設定ページを開くToolStripMenuItem1.Size = new System.Drawing.Size(191, 26);
+            this.設定ページを開くToolStripMenuItem1.Text = "設定ページを開く";
+            this.設定ページを開くToolStripMenuItem1.Click += new System.EventHandler(this.設定ページを開くToolStripMenuItem1_Click);
             // 
             // グラフ表示ToolStripMenuItem
             // 
@@ -1947,6 +1966,8 @@ namespace 接点アナログMonitor
         private System.Windows.Forms.TextBox TextBox_IPAddress;
         private System.Windows.Forms.ToolStripMenuItem グラフ表示ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem グラフページを開くToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem CSVToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 設定ページを開くToolStripMenuItem1;
         private System.Windows.Forms.Label Line1;
     }
 }

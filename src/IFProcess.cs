@@ -61,7 +61,7 @@ namespace 接点アナログMonitor
 
                 dataStrage = new DataStrage(ifinfo, logoutput);
                 graphDataStrage = new GraphStrage(ifinfo, dataStrage);
-                // csvoutput is never assigned in this class, so null is passed here.
+                csvoutput = new CSVOutput(ifinfo, ifform, dataStrage);
                 dataStrage.Start(csvoutput);
 
                 ifdisplay = new IFDisplay(ifform, dataStrage, ifinfo);
