@@ -34,9 +34,12 @@ namespace 接点アナログMonitor
 
         private void Button_OK_Click(object sender, EventArgs e)
         {
-            // 設定が受け付けられた時だけ閉じる
+            // 設定が受け付けられた時だけ、IF情報画面の単位表示を更新して閉じる
             if (formcontrol.OK_UnitChangeForm(this, ifform, ifinfo))
+            {
+                ifform.SetAnalogUnit();
                 Close();
+            }
         }
 
         private void Button_Cancel_Click(object sender, EventArgs e)

@@ -57,8 +57,8 @@ namespace Tests
             Pump(() => false, ms);
         }
 
-        /// <summary>action の間にこのスレッドで出たメッセージボックスを閉じ、その文を返す</summary>
-        public static List<string> Messages(Action action)
+        /// <summary>action の間にこのスレッドで出たメッセージボックスを answer（なければ最初のボタン）で閉じ、その文を返す</summary>
+        public static List<string> Messages(Action action, string answer = "No")
         {
             List<string> seen = new List<string>();
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
@@ -68,10 +68,9 @@ namespace Tests
                 {
                     if (f.GetType().Name != "MessageBoxForm") continue;
                     seen.Add(Get<string>(f, "msgbox_text"));
-                    // 「いいえ」があればそれを、なければ最初のボタン（OK）を押す
                     Button[] buttons = Get<Button[]>(f, "buttons");
-                    Button no = Array.Find(buttons, b => b != null && b.Text == "No");
-                    (no ?? buttons[0]).PerformClick();
+                    Button chosen = Array.Find(buttons, b => b != null && b.Text == answer);
+                    (chosen ?? buttons[0]).PerformClick();
                 }
             };
             timer.Start();
