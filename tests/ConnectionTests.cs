@@ -11,7 +11,7 @@ namespace Tests
     public class ConnectionTests
     {
         /// <summary>装置と同じ形の50バイト: 入力 CH1 Short・CH2 Open、出力 CH1 Open、アナログ 12, 20, 4, 8 mA</summary>
-        static byte[] Packet()
+        internal static byte[] Packet()
         {
             byte[] p = new byte[50];
             for (int i = 0; i < 12; i++)
@@ -104,6 +104,32 @@ namespace Tests
                     return info.GetConnectSts() && info.GetInputSts(1) == 2;
                 }));
                 AssertReceived(form, info);
+            }
+            Disconnect(form);
+        }
+
+        [Fact]
+        public void LinkLostAndBackAreLoggedAndShown()
+        {
+            IFInfo info = OpenIFPage(out IFForm form, "50125");
+            UI.Click(form, "buttonconnect_Click");
+            TextBox log = UI.Get<TextBox>(form, "TextBox_Log");
+            using (UdpClient device = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0)))
+            {
+                byte[] packet = Packet();
+                System.Func<bool> send = () =>
+                {
+                    device.Send(packet, packet.Length, new IPEndPoint(IPAddress.Loopback, 50125));
+                    System.Threading.Thread.Sleep(40);
+                    return false;
+                };
+                UI.Pump(() => send() || info.GetConnectSts());
+                UI.Pump(1500);
+                // 装置が止まる
+                Assert.True(UI.Pump(() => log.Text.Contains("Disable to Connect"), 20000));
+                Assert.False(info.GetConnectSts());
+                Assert.True(UI.Pump(() => send() || log.Text.Contains("Enable to Connect"), 20000));
+                Assert.True(info.GetConnectSts());
             }
             Disconnect(form);
         }
