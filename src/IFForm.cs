@@ -238,7 +238,9 @@ namespace 接点アナログMonitor
 
         public bool GetEnabledConnectButton()
         {
-            return Button_Connect.Enabled;
+            // 接続ボタンが有効なのは未接続（ifprocess なし）の間。Mono ではダイアログ表示中にこのフォームが無効になり
+            // Button_Connect.Enabled も false を返すため、接続の有無で答える
+            return ifprocess == null;
         }
 
         /// <summary>

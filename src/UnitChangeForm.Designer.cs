@@ -101,6 +101,7 @@ namespace 接点アナログMonitor
             // 
             // Label_Contact
             // 
+            this.Label_Contact.AutoSize = true;
             this.Label_Contact.Font = new System.Drawing.Font("Meiryo UI", 10.8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.Label_Contact.Location = new System.Drawing.Point(20, 15);
             this.Label_Contact.Name = "Label_Contact";
@@ -109,6 +110,7 @@ namespace 接点アナログMonitor
             // 
             // Label_Short
             // 
+            this.Label_Short.AutoSize = true;
             this.Label_Short.Font = new System.Drawing.Font("Meiryo UI", 10.8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.Label_Short.Location = new System.Drawing.Point(130, 45);
             this.Label_Short.Name = "Label_Short";
@@ -117,6 +119,7 @@ namespace 接点アナログMonitor
             // 
             // Label_Open
             // 
+            this.Label_Open.AutoSize = true;
             this.Label_Open.Font = new System.Drawing.Font("Meiryo UI", 10.8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.Label_Open.Location = new System.Drawing.Point(230, 45);
             this.Label_Open.Name = "Label_Open";
@@ -125,6 +128,7 @@ namespace 接点アナログMonitor
             // 
             // Label_OutputCH1
             // 
+            this.Label_OutputCH1.AutoSize = true;
             this.Label_OutputCH1.Font = new System.Drawing.Font("Meiryo UI", 10.8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.Label_OutputCH1.Location = new System.Drawing.Point(20, 77);
             this.Label_OutputCH1.Name = "Label_OutputCH1";
@@ -151,6 +155,7 @@ namespace 接点アナログMonitor
             // 
             // Label_OutputCH2
             // 
+            this.Label_OutputCH2.AutoSize = true;
             this.Label_OutputCH2.Font = new System.Drawing.Font("Meiryo UI", 10.8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.Label_OutputCH2.Location = new System.Drawing.Point(20, 111);
             this.Label_OutputCH2.Name = "Label_OutputCH2";
@@ -177,6 +182,7 @@ namespace 接点アナログMonitor
             // 
             // Label_OutputCH3
             // 
+            this.Label_OutputCH3.AutoSize = true;
             this.Label_OutputCH3.Font = new System.Drawing.Font("Meiryo UI", 10.8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.Label_OutputCH3.Location = new System.Drawing.Point(20, 145);
             this.Label_OutputCH3.Name = "Label_OutputCH3";
@@ -203,6 +209,7 @@ namespace 接点アナログMonitor
             // 
             // Label_OutputCH4
             // 
+            this.Label_OutputCH4.AutoSize = true;
             this.Label_OutputCH4.Font = new System.Drawing.Font("Meiryo UI", 10.8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.Label_OutputCH4.Location = new System.Drawing.Point(20, 179);
             this.Label_OutputCH4.Name = "Label_OutputCH4";
@@ -229,6 +236,7 @@ namespace 接点アナログMonitor
             // 
             // Label_InputCH1
             // 
+            this.Label_InputCH1.AutoSize = true;
             this.Label_InputCH1.Font = new System.Drawing.Font("Meiryo UI", 10.8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.Label_InputCH1.Location = new System.Drawing.Point(20, 213);
             this.Label_InputCH1.Name = "Label_InputCH1";
@@ -255,6 +263,7 @@ namespace 接点アナログMonitor
             // 
             // Label_InputCH2
             // 
+            this.Label_InputCH2.AutoSize = true;
             this.Label_InputCH2.Font = new System.Drawing.Font("Meiryo UI", 10.8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.Label_InputCH2.Location = new System.Drawing.Point(20, 247);
             this.Label_InputCH2.Name = "Label_InputCH2";
@@ -281,6 +290,7 @@ namespace 接点アナログMonitor
             // 
             // Label_InputCH3
             // 
+            this.Label_InputCH3.AutoSize = true;
             this.Label_InputCH3.Font = new System.Drawing.Font("Meiryo UI", 10.8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.Label_InputCH3.Location = new System.Drawing.Point(20, 281);
             this.Label_InputCH3.Name = "Label_InputCH3";
@@ -307,6 +317,7 @@ namespace 接点アナログMonitor
             // 
             // Label_InputCH4
             // 
+            this.Label_InputCH4.AutoSize = true;
             this.Label_InputCH4.Font = new System.Drawing.Font("Meiryo UI", 10.8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.Label_InputCH4.Location = new System.Drawing.Point(20, 315);
             this.Label_InputCH4.Name = "Label_InputCH4";
@@ -333,6 +344,7 @@ namespace 接点アナログMonitor
             // 
             // Label_InputCH5
             // 
+            this.Label_InputCH5.AutoSize = true;
             this.Label_InputCH5.Font = new System.Drawing.Font("Meiryo UI", 10.8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.Label_InputCH5.Location = new System.Drawing.Point(20, 349);
             this.Label_InputCH5.Name = "Label_InputCH5";
@@ -359,6 +371,7 @@ namespace 接点アナログMonitor
             // 
             // Label_InputCH6
             // 
+            this.Label_InputCH6.AutoSize = true;
             this.Label_InputCH6.Font = new System.Drawing.Font("Meiryo UI", 10.8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.Label_InputCH6.Location = new System.Drawing.Point(20, 383);
             this.Label_InputCH6.Name = "Label_InputCH6";
@@ -385,6 +398,7 @@ namespace 接点アナログMonitor
             // 
             // Label_InputCH7
             // 
+            this.Label_InputCH7.AutoSize = true;
             this.Label_InputCH7.Font = new System.Drawing.Font("Meiryo UI", 10.8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.Label_InputCH7.Location = new System.Drawing.Point(20, 417);
             this.Label_InputCH7.Name = "Label_InputCH7";
@@ -411,6 +425,7 @@ namespace 接点アナログMonitor
             // 
             // Label_InputCH8
             // 
+            this.Label_InputCH8.AutoSize = true;
             this.Label_InputCH8.Font = new System.Drawing.Font("Meiryo UI", 10.8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.Label_InputCH8.Location = new System.Drawing.Point(20, 451);
             this.Label_InputCH8.Name = "Label_InputCH8";
@@ -437,6 +452,7 @@ namespace 接点アナログMonitor
             // 
             // Label_Color
             // 
+            this.Label_Color.AutoSize = true;
             this.Label_Color.Font = new System.Drawing.Font("Meiryo UI", 10.8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.Label_Color.Location = new System.Drawing.Point(20, 495);
             this.Label_Color.Name = "Label_Color";
@@ -448,7 +464,7 @@ namespace 接点アナログMonitor
             this.Label_ShortColor.Font = new System.Drawing.Font("Meiryo UI", 10.8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.Label_ShortColor.Location = new System.Drawing.Point(20, 527);
             this.Label_ShortColor.Name = "Label_ShortColor";
-            this.Label_ShortColor.Size = new System.Drawing.Size(90, 26);
+            this.Label_ShortColor.Size = new System.Drawing.Size(90, 30);
             this.Label_ShortColor.Text = "Short";
             this.Label_ShortColor.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Label_ShortColor.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -459,7 +475,7 @@ namespace 接点アナログMonitor
             this.Label_OpenColor.Font = new System.Drawing.Font("Meiryo UI", 10.8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.Label_OpenColor.Location = new System.Drawing.Point(130, 527);
             this.Label_OpenColor.Name = "Label_OpenColor";
-            this.Label_OpenColor.Size = new System.Drawing.Size(90, 26);
+            this.Label_OpenColor.Size = new System.Drawing.Size(90, 30);
             this.Label_OpenColor.Text = "Open";
             this.Label_OpenColor.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Label_OpenColor.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -467,6 +483,7 @@ namespace 接点アナログMonitor
             // 
             // Label_Analog
             // 
+            this.Label_Analog.AutoSize = true;
             this.Label_Analog.Font = new System.Drawing.Font("Meiryo UI", 10.8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.Label_Analog.Location = new System.Drawing.Point(360, 15);
             this.Label_Analog.Name = "Label_Analog";
@@ -475,6 +492,7 @@ namespace 接点アナログMonitor
             // 
             // Label_AnalogMin
             // 
+            this.Label_AnalogMin.AutoSize = true;
             this.Label_AnalogMin.Font = new System.Drawing.Font("Meiryo UI", 10.8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.Label_AnalogMin.Location = new System.Drawing.Point(460, 45);
             this.Label_AnalogMin.Name = "Label_AnalogMin";
@@ -483,6 +501,7 @@ namespace 接点アナログMonitor
             // 
             // Label_AnalogMax
             // 
+            this.Label_AnalogMax.AutoSize = true;
             this.Label_AnalogMax.Font = new System.Drawing.Font("Meiryo UI", 10.8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.Label_AnalogMax.Location = new System.Drawing.Point(560, 45);
             this.Label_AnalogMax.Name = "Label_AnalogMax";
@@ -491,6 +510,7 @@ namespace 接点アナログMonitor
             // 
             // Label_AnalogUnit
             // 
+            this.Label_AnalogUnit.AutoSize = true;
             this.Label_AnalogUnit.Font = new System.Drawing.Font("Meiryo UI", 10.8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.Label_AnalogUnit.Location = new System.Drawing.Point(660, 45);
             this.Label_AnalogUnit.Name = "Label_AnalogUnit";
@@ -499,6 +519,7 @@ namespace 接点アナログMonitor
             // 
             // Label_AnalogItem
             // 
+            this.Label_AnalogItem.AutoSize = true;
             this.Label_AnalogItem.Font = new System.Drawing.Font("Meiryo UI", 10.8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.Label_AnalogItem.Location = new System.Drawing.Point(760, 45);
             this.Label_AnalogItem.Name = "Label_AnalogItem";
@@ -507,6 +528,7 @@ namespace 接点アナログMonitor
             // 
             // Label_AnalogCH1
             // 
+            this.Label_AnalogCH1.AutoSize = true;
             this.Label_AnalogCH1.Font = new System.Drawing.Font("Meiryo UI", 10.8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.Label_AnalogCH1.Location = new System.Drawing.Point(360, 77);
             this.Label_AnalogCH1.Name = "Label_AnalogCH1";
@@ -551,6 +573,7 @@ namespace 接点アナログMonitor
             // 
             // Label_AnalogCH2
             // 
+            this.Label_AnalogCH2.AutoSize = true;
             this.Label_AnalogCH2.Font = new System.Drawing.Font("Meiryo UI", 10.8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.Label_AnalogCH2.Location = new System.Drawing.Point(360, 111);
             this.Label_AnalogCH2.Name = "Label_AnalogCH2";
@@ -595,6 +618,7 @@ namespace 接点アナログMonitor
             // 
             // Label_AnalogCH3
             // 
+            this.Label_AnalogCH3.AutoSize = true;
             this.Label_AnalogCH3.Font = new System.Drawing.Font("Meiryo UI", 10.8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.Label_AnalogCH3.Location = new System.Drawing.Point(360, 145);
             this.Label_AnalogCH3.Name = "Label_AnalogCH3";
@@ -639,6 +663,7 @@ namespace 接点アナログMonitor
             // 
             // Label_AnalogCH4
             // 
+            this.Label_AnalogCH4.AutoSize = true;
             this.Label_AnalogCH4.Font = new System.Drawing.Font("Meiryo UI", 10.8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.Label_AnalogCH4.Location = new System.Drawing.Point(360, 179);
             this.Label_AnalogCH4.Name = "Label_AnalogCH4";

@@ -105,9 +105,10 @@ namespace Tests
             Assert.Equal(20, info.GetChMax(1));
 
             dialog.SetUnit(3, "mA");
-            form.UIDisable();
+            UI.Set(form, "ifprocess", new IFProcess(form, info));
             Assert.Equal(new[] { "装置と接続中のため実行できません" }, UI.Messages(() => UI.Click(dialog, "Button_OK_Click")));
             Assert.Equal(20, info.GetChMax(1));
+            UI.Set(form, "ifprocess", null);
             dialog.Dispose();
             UI.Close(form);
         }
@@ -157,9 +158,10 @@ namespace Tests
 
             dialog = new CSVSetForm(form, info);
             dialog.Show();
-            form.UIDisable();
+            UI.Set(form, "ifprocess", new IFProcess(form, info));
             Assert.Equal(new[] { "装置と接続中のため実行できません" }, UI.Messages(() => UI.Click(dialog, "Button_Reset_Click")));
             Assert.Equal("/tmp/data.csv", dialog.GetTextFileRoot());
+            UI.Set(form, "ifprocess", null);
             dialog.Dispose();
             UI.Close(form);
         }
