@@ -235,8 +235,11 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 if (horizontal) g.DrawLine(pen, plot.Left, plot.Bottom, plot.Right, plot.Bottom);
                 else g.DrawLine(pen, plot.Left, plot.Top, plot.Left, plot.Bottom);
             }
-            double step = axis.Interval > 0 && (max - min) / axis.Interval <= 50 ? axis.Interval : (max - min) / 5;
-            for (double v = min; v <= max + step / 1000; v += step)
+            bool given = axis.Interval > 0 && (max - min) / axis.Interval <= 50;
+            double step = given ? axis.Interval : (max - min) / 5;
+            // 間隔が未設定なら目盛をその倍数にそろえる（日時の軸で 12:04 の位置に 12:04 と書くため）
+            double first = given ? min : Math.Ceiling(min / step - 1e-9) * step;
+            for (double v = first; v <= max + step / 1000; v += step)
             {
                 string text = axis.LabelStyle.Format != "" ? DateTime.FromOADate(v).ToString(axis.LabelStyle.Format) : v.ToString("0.###");
                 SizeF size = g.MeasureString(text, font);
