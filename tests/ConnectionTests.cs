@@ -28,6 +28,21 @@ namespace Tests
             return p;
         }
 
+        /// <summary>装置の代わりに UDP でパケットを送り続け、until が成り立つまで待つ</summary>
+        internal static bool SendUdpUntil(int port, System.Func<bool> until, int timeoutMs = 10000)
+        {
+            using (UdpClient device = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0)))
+            {
+                byte[] packet = Packet();
+                return UI.Pump(() =>
+                {
+                    device.Send(packet, packet.Length, new IPEndPoint(IPAddress.Loopback, port));
+                    System.Threading.Thread.Sleep(20);
+                    return until();
+                }, timeoutMs);
+            }
+        }
+
         static IFInfo OpenIFPage(out IFForm form, string port)
         {
             form = new IFForm(null);
@@ -68,16 +83,8 @@ namespace Tests
             UI.Click(form, "buttonconnect_Click");
             Assert.False(UI.Get<Button>(form, "Button_Connect").Enabled);
 
-            using (UdpClient device = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0)))
-            {
-                byte[] packet = Packet();
-                Assert.True(UI.Pump(() =>
-                {
-                    device.Send(packet, packet.Length, new IPEndPoint(IPAddress.Loopback, 50123));
-                    return info.GetConnectSts() && info.GetInputSts(1) == 2;
-                }));
-                AssertReceived(form, info);
-            }
+            Assert.True(SendUdpUntil(50123, () => info.GetConnectSts() && info.GetInputSts(1) == 2));
+            AssertReceived(form, info);
             Disconnect(form);
         }
 
@@ -114,23 +121,13 @@ namespace Tests
             IFInfo info = OpenIFPage(out IFForm form, "50125");
             UI.Click(form, "buttonconnect_Click");
             TextBox log = UI.Get<TextBox>(form, "TextBox_Log");
-            using (UdpClient device = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0)))
-            {
-                byte[] packet = Packet();
-                System.Func<bool> send = () =>
-                {
-                    device.Send(packet, packet.Length, new IPEndPoint(IPAddress.Loopback, 50125));
-                    System.Threading.Thread.Sleep(40);
-                    return false;
-                };
-                UI.Pump(() => send() || info.GetConnectSts());
-                UI.Pump(1500);
-                // 装置が止まる
-                Assert.True(UI.Pump(() => log.Text.Contains("Disable to Connect"), 20000));
-                Assert.False(info.GetConnectSts());
-                Assert.True(UI.Pump(() => send() || log.Text.Contains("Enable to Connect"), 20000));
-                Assert.True(info.GetConnectSts());
-            }
+            Assert.True(SendUdpUntil(50125, () => info.GetConnectSts()));
+            UI.Pump(1500);
+            // 装置が止まる
+            Assert.True(UI.Pump(() => log.Text.Contains("Disable to Connect"), 20000));
+            Assert.False(info.GetConnectSts());
+            Assert.True(SendUdpUntil(50125, () => log.Text.Contains("Enable to Connect"), 20000));
+            Assert.True(info.GetConnectSts());
             Disconnect(form);
         }
     }

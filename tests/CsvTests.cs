@@ -1,8 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using 接点アナログMonitor;
 using Xunit;
 
@@ -30,16 +28,7 @@ namespace Tests
             Assert.True(UI.Pump(() => info.GetCSVOutFlag()));
             UI.Click(form, "buttonconnect_Click");
 
-            using (UdpClient device = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0)))
-            {
-                byte[] packet = ConnectionTests.Packet();
-                Assert.True(UI.Pump(() =>
-                {
-                    device.Send(packet, packet.Length, new IPEndPoint(IPAddress.Loopback, 50127));
-                    System.Threading.Thread.Sleep(40);
-                    return Directory.GetFiles(dir).Length > 0;
-                }, 90000));
-            }
+            Assert.True(ConnectionTests.SendUdpUntil(50127, () => Directory.GetFiles(dir).Length > 0, 90000));
             UI.Click(form, "buttondisconnect_Click");
 
             string file = Directory.GetFiles(dir).Single();

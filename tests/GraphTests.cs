@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using 接点アナログMonitor;
@@ -157,15 +155,7 @@ namespace Tests
             UI.Pump(300);
             Assert.Equal(new[] { "グラフ表示できるデータが存在しません" }, UI.Messages(() => UI.Click(form, "グラフページを開くToolStripMenuItem_Click")));
 
-            using (UdpClient device = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0)))
-            {
-                byte[] packet = ConnectionTests.Packet();
-                Assert.True(UI.Pump(() =>
-                {
-                    device.Send(packet, packet.Length, new IPEndPoint(IPAddress.Loopback, 50126));
-                    return info.GetConnectSts() && UI.Get<object>(form, "ifprocess") is IFProcess p && p.ExistData();
-                }));
-            }
+            Assert.True(ConnectionTests.SendUdpUntil(50126, () => info.GetConnectSts() && UI.Get<object>(form, "ifprocess") is IFProcess p && p.ExistData()));
             Assert.Empty(UI.Messages(() => UI.Click(form, "グラフページを開くToolStripMenuItem_Click")));
             Assert.Contains(Application.OpenForms.Cast<Form>(), f => f is RealTimeGraphForm);
             Assert.Equal(new[] { "グラフページは既に開かれています" }, UI.Messages(() => UI.Click(form, "グラフページを開くToolStripMenuItem_Click")));
