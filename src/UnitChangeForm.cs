@@ -58,18 +58,14 @@ namespace 接点アナログMonitor
         }
 
         /// <summary>
-        /// 色を選ばせてラベルと各接点の表示名欄に反映する。IFInfoへはOKで格納する
+        /// 色を選ばせてラベルに反映する。IFInfoへはOKで格納する
         /// </summary>
         private void SelectColor(int index)
         {
             ColorDialog dialog = new ColorDialog();
             dialog.Color = GetLabelColor(index);
             if (dialog.ShowDialog() == DialogResult.OK)
-            {
                 SetLabelColor(index, dialog.Color);
-                for (int ch = 0; ch < 4; ch++) SetOutputColor(ch, index, dialog.Color);
-                for (int ch = 0; ch < 8; ch++) SetInputColor(ch, index, dialog.Color);
-            }
             dialog.Dispose();
         }
 
