@@ -62,9 +62,8 @@ namespace Tests
             Assert.Equal(2, info.GetOutputSts(0));
             Assert.Equal(12.0, info.GetAnalogSts(0), 6);
             Assert.Equal(8.0, info.GetAnalogSts(3), 6);
-            Assert.True(UI.Pump(() => UI.Get<TextBox>(form, "TextBox_Analog1Sts").Text == "12.000"));
             TextBox input1 = UI.Get<TextBox>(form, "TextBox_Input1Sts");
-            Assert.Equal("Short", input1.Text);
+            Assert.True(UI.Pump(() => UI.Get<TextBox>(form, "TextBox_Analog1Sts").Text == "12.000" && input1.Text == "Short"));
             Assert.Equal(Color.LightPink, input1.BackColor);
             Assert.Equal("Open", UI.Get<TextBox>(form, "TextBox_Output1Sts").Text);
         }
