@@ -33,6 +33,7 @@ namespace 接点アナログMonitor
 
             GraphSettingForm sform = new GraphSettingForm(realtimegraphform, dategraphform, graphstrage);
             sform.ShowDialog();
+            sform.Dispose();
         }
 
         /// <summary>
@@ -47,7 +48,9 @@ namespace 接点アナログMonitor
 
             GraphSettingForm sform = new GraphSettingForm(realtimegraphform, dategraphform, graphstrage);
             // The dialog result is returned so the date graph can act only when the user confirms.
-            return sform.ShowDialog();
+            DialogResult result = sform.ShowDialog();
+            sform.Dispose();
+            return result;
         }
 
     }

@@ -627,18 +627,21 @@ namespace 接点アナログMonitor
             // A new modal dialog is created on every click and shares this form's ifinfo.
             logsetform = new LogsetForm(ifinfo);
             logsetform.ShowDialog();
+            logsetform.Dispose();
         }
 
         private void 設定ページを開くToolStripMenuItem_Click(object sender, EventArgs e)
         {
             unitchangeform = new UnitChangeForm(ifinfo, this);
             unitchangeform.ShowDialog();
+            unitchangeform.Dispose();
         }
 
         private void 設定ページを開くToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             csvsetform = new CSVSetForm(this, ifinfo);
             csvsetform.ShowDialog();
+            csvsetform.Dispose();
         }
 
         private void 接続設定ToolStripMenuItem_Click(object sender, EventArgs e)

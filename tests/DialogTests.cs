@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using 接点アナログMonitor;
@@ -163,6 +165,41 @@ namespace Tests
             Assert.Equal("/tmp/data.csv", dialog.GetTextFileRoot());
             UI.Set(form, "ifprocess", null);
             dialog.Dispose();
+            UI.Close(form);
+        }
+
+        [Fact]
+        public void MenuDialogsThatShowedAMessageAreDisposed()
+        {
+            IFForm form = new IFForm(null);
+            form.Show();
+            string stored = null;
+            Timer driver = new Timer { Interval = 100 };
+            driver.Tick += (s, e) =>
+            {
+                Form dialog = UI.Get<Form>(form, stored);
+                if (dialog == null || !dialog.Visible) return;
+                driver.Stop();
+                if (dialog is LogsetForm log) log.SetThresholdMin(1, "20");
+                if (dialog is UnitChangeForm unit) unit.SetMin(0, "30");
+                UI.Click(dialog, "Button_OK_Click");
+                dialog.Close();
+                driver.Start();
+            };
+            driver.Start();
+            for (int round = 0; round < 5; round++)
+            {
+                foreach (string[] menu in new[] { new[] { "logsetform", "閾値設定ToolStripMenuItem1_Click" }, new[] { "unitchangeform", "設定ページを開くToolStripMenuItem_Click" }, new[] { "csvsetform", "設定ページを開くToolStripMenuItem1_Click" } })
+                {
+                    stored = menu[0];
+                    List<string> messages = UI.Messages(() => UI.Click(form, menu[1]));
+                    Assert.Equal(menu[0] == "csvsetform" ? 0 : 1, messages.Count);
+                    Assert.True(UI.Get<Form>(form, stored).IsDisposed);
+                }
+            }
+            driver.Dispose();
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
             UI.Close(form);
         }
     }
