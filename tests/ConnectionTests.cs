@@ -63,9 +63,10 @@ namespace Tests
             Assert.Equal(12.0, info.GetAnalogSts(0), 6);
             Assert.Equal(8.0, info.GetAnalogSts(3), 6);
             TextBox input1 = UI.Get<TextBox>(form, "TextBox_Input1Sts");
-            Assert.True(UI.Pump(() => UI.Get<TextBox>(form, "TextBox_Analog1Sts").Text == "12.000" && input1.Text == "Short"));
+            // 画面は出力・入力・アナログの順に書かれ、リンク前のサンプルが混じりうるので全部そろうまで待つ
+            Assert.True(UI.Pump(() => UI.Get<TextBox>(form, "TextBox_Analog1Sts").Text == "12.000" && input1.Text == "Short"
+                && UI.Get<TextBox>(form, "TextBox_Output1Sts").Text == "Open"));
             Assert.Equal(Color.LightPink, input1.BackColor);
-            Assert.Equal("Open", UI.Get<TextBox>(form, "TextBox_Output1Sts").Text);
         }
 
         static void Disconnect(IFForm form)
