@@ -171,7 +171,7 @@ namespace 接点アナログMonitor
                 }
 
                 axisx[i].Title = "時間(s)";
-                axisx[i].TitleFont = new System.Drawing.Font("Meiryo UI,", 12.0F, System.Drawing.FontStyle.Regular);
+                axisx[i].TitleFont = new System.Drawing.Font("Meiryo UI", 12.0F, System.Drawing.FontStyle.Regular);
                 axisx[i].LineWidth = 6;
                 axisx[i].LineColor = Color.DarkGray;
                 axisx[i].MajorTickMark.Enabled = false;
@@ -192,7 +192,7 @@ namespace 接点アナログMonitor
             {
                 axisy[i] = new Axis();
                 axisy[i].Title = aunit.GetAnalogTitle(i);
-                axisy[i].TitleFont = new System.Drawing.Font("Meiryo UI,", 12.0F, System.Drawing.FontStyle.Regular);
+                axisy[i].TitleFont = new System.Drawing.Font("Meiryo UI", 12.0F, System.Drawing.FontStyle.Regular);
                 axisy[i].Minimum = graphstrage.GetGraphYMin(i);
                 axisy[i].Maximum = graphstrage.GetGraphYMax(i);
                 // There are ten Y grid steps, e.g. a range of 0 to 5 gives an interval of 0.5.

@@ -221,7 +221,8 @@ namespace 接点アナログMonitor
       if (!System.IO.File.Exists(dir))
       {
         // The header is added only when the file does not exist yet, so appending keeps a single
-        // header.
+        // header. It goes into a copy, so a retry with the same list does not add it twice.
+        line = new List<string>(line);
         line.Insert(0, MakeCSVItem());
       }
 

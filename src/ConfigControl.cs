@@ -277,8 +277,8 @@ namespace 接点アナログMonitor
                     try
                     {
                         // Length limits reject overlong values by leaving the current setting; a
-                        // null line throws inside the try and is also ignored.
-                        if (line.Length <= 6) ifinfo.SetOutputUnit(i, 1, line);
+                        // null line throws inside the try and is also ignored. "---" reads as null.
+                        if (line.Length <= 6) ifinfo.SetOutputUnit(i, 1, line != "---" ? line : null);
                     }
                     catch
                     {
@@ -287,7 +287,7 @@ namespace 接点アナログMonitor
                     line = sr.ReadLine();
                     try
                     {
-                        if (line.Length <= 6) ifinfo.SetOutputUnit(i, 2, line);
+                        if (line.Length <= 6) ifinfo.SetOutputUnit(i, 2, line != "---" ? line : null);
                     }
                     catch
                     {
@@ -302,7 +302,7 @@ namespace 接点アナログMonitor
                     line = sr.ReadLine();
                     try
                     {
-                        if (line.Length <= 6) ifinfo.SetInputUnit(i, 1, line);
+                        if (line.Length <= 6) ifinfo.SetInputUnit(i, 1, line != "---" ? line : null);
                     }
                     catch
                     {
@@ -311,7 +311,7 @@ namespace 接点アナログMonitor
                     line = sr.ReadLine();
                     try
                     {
-                        if (line.Length <= 6) ifinfo.SetInputUnit(i, 2, line);
+                        if (line.Length <= 6) ifinfo.SetInputUnit(i, 2, line != "---" ? line : null);
                     }
                     catch
                     {
@@ -350,9 +350,9 @@ namespace 接点アナログMonitor
                     line = sr.ReadLine();
                     // These two reads have no inner try, so a null line here jumps to the outer
                     // catch and stops reading all later fields.
-                    if (line.Length <= 5) ifinfo.SetChUnit(i, line);
+                    if (line.Length <= 5) ifinfo.SetChUnit(i, line != "---" ? line : null);
                     line = sr.ReadLine();
-                    if (line.Length <= 10) ifinfo.SetChItem(i, line);
+                    if (line.Length <= 10) ifinfo.SetChItem(i, line != "---" ? line : null);
 
 
                 }

@@ -79,6 +79,9 @@ namespace 接点アナログMonitor
         public void Start(CSVOutput coclass)
         {
             csvoutput = coclass;
+            // Buffers exist before the worker starts, so the getters can be read at once.
+            Generate_Data();
+            analogstrage = new AnalogStrage();
             getdata = new System.Threading.Thread(GetData);
             getdata.Start();
         }
@@ -95,11 +98,7 @@ namespace 接点アナログMonitor
         /// </summary>
         private void GetData()
         {
-            // Buffers are created on the worker thread, so reads before the first pass can hit
-            // null arrays.
-            Generate_Data();
             iflogprocess = new IFLogProcess(this, ifinfo, logoutput);
-            analogstrage = new AnalogStrage();
 
             while (true)
             {

@@ -116,7 +116,7 @@ namespace 接点アナログMonitor
             }
             axisx.LabelStyle.Format = "HH:mm";
             axisx.Title = "時間(m)";
-            axisx.TitleFont = new Font("Meiryo UI,", 14f);
+            axisx.TitleFont = new Font("Meiryo UI", 14f);
             axisx.LineWidth = 6;
             axisx.LineColor = Color.DarkGray;
             axisx.MajorTickMark.Enabled = false;
@@ -130,7 +130,7 @@ namespace 接点アナログMonitor
         {
             Axis axisy = new Axis();
 
-            axisy.TitleFont = new Font("Meiryo UI,", 14f);
+            axisy.TitleFont = new Font("Meiryo UI", 14f);
             // Channel index 4 means all channels together, drawn on a fixed raw 4–20 mA scale.
             if (graphdateform.GetCHSelect() != 4)
             {

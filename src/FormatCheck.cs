@@ -35,16 +35,16 @@ namespace 接点アナログMonitor
         private string ErrorMessage_ItemNo { get; set; } = "項目に入力がありません";
 
         /// <summary>
-        /// The device address must parse as an IP address. The own-address field is checked only
-        /// when the protocol checkbox is set. The port must be an integer from 49152 to 65535
-        /// inclusive.
+        /// The device address must parse as an IP address written in full, so "127.1" is refused
+        /// rather than taken as 127.0.0.1. The own-address field is checked only when the protocol
+        /// checkbox is set. The port must be an integer from 49152 to 65535 inclusive.
         /// </summary>
         public bool IFForm(IFForm ifform)
         {
             bool flag;
             IPAddress address;
 
-            flag = System.Net.IPAddress.TryParse(ifform.GetNameIFFormTextBox("IP"), out address);
+            flag = System.Net.IPAddress.TryParse(ifform.GetNameIFFormTextBox("IP"), out address) && address.ToString() == ifform.GetNameIFFormTextBox("IP");
 
             if (flag == false)
             {
@@ -55,7 +55,7 @@ namespace 接点アナログMonitor
             {
                 if (ifform.GetCheckIFFormProtocol())
                 {
-                    flag = System.Net.IPAddress.TryParse(ifform.GetNameIFFormTextBox("IPOwn"), out address);
+                    flag = System.Net.IPAddress.TryParse(ifform.GetNameIFFormTextBox("IPOwn"), out address) && address.ToString() == ifform.GetNameIFFormTextBox("IPOwn");
                     if (flag == false)
                     {
                         MessageBox.Show(this.ErrorMessage_IPAddress);
@@ -340,7 +340,7 @@ namespace 接点アナログMonitor
             }
 
             IPAddress address;
-            bool flag = System.Net.IPAddress.TryParse(form.GetIPAddress(), out address);
+            bool flag = System.Net.IPAddress.TryParse(form.GetIPAddress(), out address) && address.ToString() == form.GetIPAddress();
 
             if (flag == false)
             {

@@ -96,6 +96,7 @@ namespace 接点アナログMonitor
             if(result == DialogResult.OK)
             {
                 filename = save.FileName;
+                save.Dispose();
                 return true;
             }
             else

@@ -49,24 +49,29 @@ namespace 接点アナログMonitor
                 // Once the count passes 1000000 the loop stays idle until LogReset clears storage.
                 if (logstrage.GetLogCount() < 1000000)
                 {
-                    cnt = linecnt;
-                    for (; cnt < logstrage.GetLogStrageCount(); cnt++)
+                    // Runs on the UI thread, as LogReset does, so a reset never clears storage or
+                    // linecnt in the middle of this pass.
+                    ifform.Invoke(new Action(() =>
                     {
-                        logline.Add(LogMake(logstrage.GetLogIF(cnt), logstrage.GetLogPort(cnt), logstrage.GetLogValue(cnt), logstrage.GetLogTime(cnt)));
-                        // LogMake has just raised the count; at exactly 1000000 one more increment
-                        // pushes it past the cap so the limit message is shown only once.
-                        if (logstrage.GetLogCount() == 1000000)
+                        cnt = linecnt;
+                        for (; cnt < logstrage.GetLogStrageCount(); cnt++)
                         {
-                            logstrage.LogCountUp();
-                            LogMaxMessage();
-                            break;
+                            logline.Add(LogMake(logstrage.GetLogIF(cnt), logstrage.GetLogPort(cnt), logstrage.GetLogValue(cnt), logstrage.GetLogTime(cnt)));
+                            // LogMake has just raised the count; at exactly 1000000 one more increment
+                            // pushes it past the cap so the limit message is shown only once.
+                            if (logstrage.GetLogCount() == 1000000)
+                            {
+                                logstrage.LogCountUp();
+                                LogMaxMessage();
+                                break;
+                            }
                         }
-                    }
-                    // After a break, cnt still points at the last formatted entry, so that entry
-                    // is read again after a reset only if storage is kept.
-                    linecnt = cnt;
-                    if (logline.Count != 0) ifform.SetLogText(logline);
-                    LogLineClear();
+                        // After a break, cnt still points at the last formatted entry, so that entry
+                        // is read again after a reset only if storage is kept.
+                        linecnt = cnt;
+                        if (logline.Count != 0) ifform.SetLogText(logline);
+                        LogLineClear();
+                    }));
                 }
             }
         }
@@ -76,20 +81,27 @@ namespace 接点アナログMonitor
         /// </summary>
         public void SetLogInfo(int If,int port,int value,DateTime time)
         {
-            if (logstrage.GetLogCount() < 1000000)
+            // Locked with LogReset, so a reset never falls between the four parallel adds.
+            lock (logstrage)
             {
-                logstrage.SetLogIF(If);
-                logstrage.SetLogPort(port);
-                logstrage.SetLogValue(value);
-                logstrage.SetLogTime(time);
+                if (logstrage.GetLogCount() < 1000000)
+                {
+                    logstrage.SetLogIF(If);
+                    logstrage.SetLogPort(port);
+                    logstrage.SetLogValue(value);
+                    logstrage.SetLogTime(time);
+                }
             }
         }
 
         //ログ初期化
         public void LogReset()
         {
-            linecnt = 0;
-            logstrage.LogClear();
+            lock (logstrage)
+            {
+                linecnt = 0;
+                logstrage.LogClear();
+            }
         }
 
         private void LogLineClear()

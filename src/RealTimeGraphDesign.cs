@@ -172,7 +172,7 @@ namespace 接点アナログMonitor
                 }
 
                 axisx[i].Title = "時間(s)";   //X軸のタイトル指定                
-                axisx[i].TitleFont = new Font("Meiryo UI,", 9.0f, FontStyle.Regular); //X軸のタイトルフォントの設定
+                axisx[i].TitleFont = new Font("Meiryo UI", 9.0f, FontStyle.Regular); //X軸のタイトルフォントの設定
                 axisx[i].LineWidth = 4;                     //X軸の太さ指定                 
                 axisx[i].LineColor = Color.DarkGray;        //X軸の色指定
                 axisx[i].MajorTickMark.Enabled = false;     //メモリ線の表示の有無を指定
@@ -194,7 +194,7 @@ namespace 接点アナログMonitor
 
                 // Titles come from AnalogUnitChange, so each channel's axis shows its own label.
                 axisy[i].Title = aunit.GetAnalogTitle(i);   //Y軸のタイトル指定                
-                axisy[i].TitleFont = new Font("Meiryo UI,", 9.0f, FontStyle.Regular); //Y軸のタイトルフォントの設定
+                axisy[i].TitleFont = new Font("Meiryo UI", 9.0f, FontStyle.Regular); //Y軸のタイトルフォントの設定
                 axisy[i].Minimum = graphstrage.GetGraphYMin(i); //Y軸最小値の指定
                 axisy[i].Maximum = graphstrage.GetGraphYMax(i); //Y軸最大値の指定
                 // Always ten tick steps over the range. Example: 0 to 5 gives steps of 0.5. If min

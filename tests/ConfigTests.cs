@@ -50,6 +50,9 @@ namespace Tests
             info.SetThresholdEnable(2, 3);
             info.SetGraphYMax(3, 18);
             info.SetGraphThresholdEnable(0, 2);
+            info.SetInputUnit(6, 1, "");
+            info.SetChUnit(3, "");
+            info.SetChItem(3, "");
             ConfigControl config = new ConfigControl(info);
             string path = Path.GetTempFileName();
             config.Output(path, new List<string> { config.MakeFile() });
@@ -60,6 +63,10 @@ namespace Tests
             Assert.Equal(config.MakeFile(), new ConfigControl(read).MakeFile());
             Assert.Equal("127.0.0.2", UI.Get<TextBox>(form2, "TextBox_IPAddress").Text);
             Assert.True(UI.Get<RadioButton>(form2, "RadioButton_TCP").Checked);
+            // 空の文字は "---" として保存され、読むと空に戻る
+            Assert.True(string.IsNullOrEmpty(read.GetInputUnit(6, 1)));
+            Assert.True(string.IsNullOrEmpty(read.GetChUnit(3)));
+            Assert.True(string.IsNullOrEmpty(read.GetChItem(3)));
             UI.Close(form);
             UI.Close(form2);
         }

@@ -76,5 +76,24 @@ namespace Tests
             Assert.Equal("", box.Text);
             UI.Close(form);
         }
+
+        [Fact]
+        public void ResetWhileTheOutputPassWaitsForThePageKeepsLaterEntries()
+        {
+            IFForm form = new IFForm(null);
+            form.Show();
+            LogOutput log = new LogOutput(form, UI.Get<IFInfo>(form, "ifinfo"));
+            log.Start();
+            log.SetLogInfo(4, 0, 0, DateTime.Now);
+            // このスレッドが画面を処理しない間に出力スレッドの1秒ごとの処理が始まり、その途中でリセットする
+            System.Threading.Thread.Sleep(1500);
+            log.LogReset();
+            log.SetLogInfo(3, 0, 0, DateTime.Now);
+            TextBox box = UI.Get<TextBox>(form, "TextBox_Log");
+            Assert.True(UI.Pump(() => box.Text.Contains("Disable to Connect"), 5000));
+            Assert.DoesNotContain("Enable to Connect", box.Text);
+            log.End();
+            UI.Close(form);
+        }
     }
 }
