@@ -169,7 +169,7 @@ namespace 接点アナログMonitor
         public bool OK_UnitChangeForm(UnitChangeForm unitchangeform, IFForm ifform, IFInfo ifinfo)
         {
             //単位変換クラスのインスタンス化
-            AnalogUnitChange ch = new AnalogUnitChange(ifinfo);
+            AnalogUnitChange aunit = new AnalogUnitChange(ifinfo);
 
             //接続中は単位変更を行わない
             if (ifform.GetEnabledConnectButton() == false)
@@ -199,17 +199,17 @@ namespace 接点アナログMonitor
                     // The thresholds and graph ranges are rescaled from the new min and max before
                     // SetChMin and SetChMax overwrite the old range. AnalogUnitChange holds the
                     // same ifinfo, so this order lets it see the old range while converting.
-                    double min = ch.UnitFormChange_Min(i, Double.Parse(unitchangeform.GetMin(i)), Double.Parse(unitchangeform.GetMax(i)));
+                    double min = aunit.UnitFormChange_Min(i, Double.Parse(unitchangeform.GetMin(i)), Double.Parse(unitchangeform.GetMax(i)));
                     ifinfo.SetThresholdMin(i, min);
-                    min = ch.UnitFormChange_GraphYMin(i, Double.Parse(unitchangeform.GetMin(i)), Double.Parse(unitchangeform.GetMax(i)));
+                    min = aunit.UnitFormChange_GraphYMin(i, Double.Parse(unitchangeform.GetMin(i)), Double.Parse(unitchangeform.GetMax(i)));
                     ifinfo.SetGraphYMin(i, min);
-                    min = ch.UnitFormChange_GraphThresholdMin(i, Double.Parse(unitchangeform.GetMin(i)), Double.Parse(unitchangeform.GetMax(i)));
+                    min = aunit.UnitFormChange_GraphThresholdMin(i, Double.Parse(unitchangeform.GetMin(i)), Double.Parse(unitchangeform.GetMax(i)));
                     ifinfo.SetGraphThresholdMin(i, min);
-                    double max = ch.UnitFormChange_Max(i, Double.Parse(unitchangeform.GetMin(i)), Double.Parse(unitchangeform.GetMax(i)));
+                    double max = aunit.UnitFormChange_Max(i, Double.Parse(unitchangeform.GetMin(i)), Double.Parse(unitchangeform.GetMax(i)));
                     ifinfo.SetThresholdMax(i, max);
-                    max = ch.UnitFormChange_GraphYMax(i, Double.Parse(unitchangeform.GetMin(i)), Double.Parse(unitchangeform.GetMax(i)));
+                    max = aunit.UnitFormChange_GraphYMax(i, Double.Parse(unitchangeform.GetMin(i)), Double.Parse(unitchangeform.GetMax(i)));
                     ifinfo.SetGraphYMax(i, max);
-                    max = ch.UnitFormChange_GraphThresholdMax(i, Double.Parse(unitchangeform.GetMin(i)), Double.Parse(unitchangeform.GetMax(i)));
+                    max = aunit.UnitFormChange_GraphThresholdMax(i, Double.Parse(unitchangeform.GetMin(i)), Double.Parse(unitchangeform.GetMax(i)));
                     ifinfo.SetGraphThresholdMax(i, max);
 
                     ifinfo.SetChMin(i, Double.Parse(unitchangeform.GetMin(i)));

@@ -96,16 +96,16 @@ namespace 接点アナログMonitor
 
         private void CallFormControl(RealTimeGraphForm realtimegraphform, DateGraphForm dategraphform, GraphStrage graphstrage)
         {
-            var MyForm = new FormControl();
-            MyForm.Load_GraphSettingForm(this, realtimegraphform, dategraphform, graphstrage);
+            var formcontrol = new FormControl();
+            formcontrol.Load_GraphSettingForm(this, realtimegraphform, dategraphform, graphstrage);
         }
 
         private void Button_OK_Click(object sender, EventArgs e)
         {
-            var MyForm = new FormControl();
+            var formcontrol = new FormControl();
             // The dialog closes only when this returns true. Otherwise it stays open with the
             // user's entries intact.
-            if (MyForm.OK_GraphSettingForm(this, realtimegraphform, dategraphform, graphstrage))
+            if (formcontrol.OK_GraphSettingForm(this, realtimegraphform, dategraphform, graphstrage))
             {
                 this.DialogResult = DialogResult.OK;
                 this.Close();

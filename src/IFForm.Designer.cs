@@ -89,7 +89,7 @@ namespace 接点アナログMonitor
             this.Label_IP_PC = new System.Windows.Forms.Label();
             this.Label_Connect = new System.Windows.Forms.Label();
             this.bindingSource1 = new System.Windows.Forms.BindingSource(this.components);
-            this.TextBox_RxInterval = new System.Windows.Forms.ComboBox();
+            this.ComboBox_RxInterval = new System.Windows.Forms.ComboBox();
             this.Label_OutputCHName = new System.Windows.Forms.Label();
             this.Label_InputCHName1 = new System.Windows.Forms.Label();
             this.Label_AnalogCHName = new System.Windows.Forms.Label();
@@ -889,25 +889,25 @@ namespace 接点アナログMonitor
             this.Label_Connect.TabIndex = 254;
             this.Label_Connect.Text = "Connect : ";
             // 
-            // TextBox_RxInterval
+            // ComboBox_RxInterval
             // 
-            this.TextBox_RxInterval.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.TextBox_RxInterval.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.TextBox_RxInterval.Font = new System.Drawing.Font("Meiryo UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.TextBox_RxInterval.FormattingEnabled = true;
-            this.TextBox_RxInterval.Items.AddRange(new object[] {
+            this.ComboBox_RxInterval.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.ComboBox_RxInterval.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.ComboBox_RxInterval.Font = new System.Drawing.Font("Meiryo UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.ComboBox_RxInterval.FormattingEnabled = true;
+            this.ComboBox_RxInterval.Items.AddRange(new object[] {
             "10msec",
             "100msec",
             "1sec",
             "10sec",
             "30sec",
             "60sec"});
-            this.TextBox_RxInterval.Location = new System.Drawing.Point(492, 123);
-            this.TextBox_RxInterval.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.TextBox_RxInterval.Name = "TextBox_RxInterval";
-            this.TextBox_RxInterval.Size = new System.Drawing.Size(113, 27);
-            this.TextBox_RxInterval.TabIndex = 5;
-            this.TextBox_RxInterval.SelectedIndexChanged += new System.EventHandler(this.TextBox_RxInterval_SelectedIndexChanged);
+            this.ComboBox_RxInterval.Location = new System.Drawing.Point(492, 123);
+            this.ComboBox_RxInterval.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.ComboBox_RxInterval.Name = "ComboBox_RxInterval";
+            this.ComboBox_RxInterval.Size = new System.Drawing.Size(113, 27);
+            this.ComboBox_RxInterval.TabIndex = 5;
+            this.ComboBox_RxInterval.SelectedIndexChanged += new System.EventHandler(this.ComboBox_RxInterval_SelectedIndexChanged);
             // 
             // Label_OutputCHName
             // 
@@ -1813,7 +1813,7 @@ namespace 接点アナログMonitor
             this.Controls.Add(this.Label_UnitAds4);
             this.Controls.Add(this.Label_RxInterval);
             this.Controls.Add(this.Label_Connect);
-            this.Controls.Add(this.TextBox_RxInterval);
+            this.Controls.Add(this.ComboBox_RxInterval);
             this.Controls.Add(this.Line1);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.MainMenuStrip = this.menuStrip1;
@@ -1891,7 +1891,7 @@ namespace 接点アナログMonitor
         private System.Windows.Forms.Label Label_IP_PC;
         private System.Windows.Forms.Label Label_Connect;
         private System.Windows.Forms.BindingSource bindingSource1;
-        private System.Windows.Forms.ComboBox TextBox_RxInterval;
+        private System.Windows.Forms.ComboBox ComboBox_RxInterval;
         private System.Windows.Forms.Label Label_OutputCHName;
         private System.Windows.Forms.Label Label_InputCHName1;
         private System.Windows.Forms.Label Label_AnalogCHName;

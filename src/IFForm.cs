@@ -102,7 +102,7 @@ namespace 接点アナログMonitor
         /// </summary>
         public void SetInterval(int value)
         {
-            TextBox_RxInterval.SelectedIndex = value;
+            ComboBox_RxInterval.SelectedIndex = value;
         }
 
         /// <summary>
@@ -675,7 +675,7 @@ namespace 接点アナログMonitor
             ifinfo = new IFInfo(this);
             // This must come after ifinfo exists, because it raises SelectedIndexChanged, which
             // calls into ifinfo. Index 2 is "1sec" in the designer's list.
-            TextBox_RxInterval.SelectedIndex = 2;
+            ComboBox_RxInterval.SelectedIndex = 2;
             // UDP is checked by default, and the PC-side address is enabled only while TCP is
             // checked.
             TextBox_OwnIPAddress.Enabled = false;
@@ -926,14 +926,14 @@ namespace 接点アナログMonitor
 
         }
 
-        private void TextBox_RxInterval_SelectedIndexChanged(object sender, EventArgs e)
+        private void ComboBox_RxInterval_SelectedIndexChanged(object sender, EventArgs e)
         {
             int[] interval = new int[6] { 9, 100, 1000, 10000, 30000, 60000 };
             // The value reaches ifinfo only while CheckConfigRead() returns false. The same guard
             // sits on every name, address and port handler in this class.
             if (!ifinfo.CheckConfigRead())
             {
-                ifinfo.SetIntervalIndex(TextBox_RxInterval.SelectedIndex);
+                ifinfo.SetIntervalIndex(ComboBox_RxInterval.SelectedIndex);
             }
 
         }

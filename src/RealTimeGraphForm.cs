@@ -107,20 +107,20 @@ namespace 接点アナログMonitor
             {
                 for(int CH = 0; CH < 4; CH ++)
                 {
-                    string SearchUnit = graphcontrol.GetIFInfoInstance().GetAnalogName(CH);
+                    string CHName = graphcontrol.GetIFInfoInstance().GetAnalogName(CH);
 
-                    if (SearchUnit != null)
+                    if (CHName != null)
                     {
                         // Names over 15 characters keep their first 15 and gain "...", so a
                         // 20-character name shows as 18 characters. A null name is assigned
                         // unchanged.
-                        if (SearchUnit.Length > 15)
-                            LabelS_CHName[CH].Text = SearchUnit.Substring(0, 15) + "...";
+                        if (CHName.Length > 15)
+                            LabelS_CHName[CH].Text = CHName.Substring(0, 15) + "...";
                         else
-                            LabelS_CHName[CH].Text = SearchUnit;
+                            LabelS_CHName[CH].Text = CHName;
                     }
                     else
-                        LabelS_CHName[CH].Text = SearchUnit;
+                        LabelS_CHName[CH].Text = CHName;
 
                 }
             }));

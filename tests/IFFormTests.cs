@@ -12,7 +12,7 @@ namespace Tests
         {
             IFForm form = new IFForm(null);
             form.Show();
-            Assert.Equal("1sec", UI.Get<ComboBox>(form, "TextBox_RxInterval").Text);
+            Assert.Equal("1sec", UI.Get<ComboBox>(form, "ComboBox_RxInterval").Text);
             Assert.False(UI.Get<TextBox>(form, "TextBox_OwnIPAddress").Enabled);
             UI.Close(form);
         }
