@@ -31,58 +31,44 @@ namespace 接点アナログMonitor
         //異なる単位へ変換するためのアナログ値単位変換（Min値）
         public double UnitFormChange_Min(int port, double min, double max)
         {
-            double ret;
             double analog = AnalogReverse(ifinfo.GetThresholdMin(port), port);
-            ret = AnalogDirect(analog, min, max);
-            return ret;
+            return AnalogDirect(analog, min, max);
         }
         //異なる単位へ変換するためのアナログ値単位変換（Max値）
         public double UnitFormChange_Max(int port, double min, double max)
         {
-            double ret;
             double analog = AnalogReverse(ifinfo.GetThresholdMax(port), port);
-            ret = AnalogDirect(analog, min, max);
-            return ret;
+            return AnalogDirect(analog, min, max);
         }
         //異なる単位へ変換するためのアナログ値単位変換（グラフ表示下限値）
         public double UnitFormChange_GraphYMin(int port, double min, double max)
         {
-            double ret;
             double analog = AnalogReverse(ifinfo.GetGraphYMin(port), port);
-            ret = AnalogDirect(analog, min, max);
-            return ret;
+            return AnalogDirect(analog, min, max);
         }
         //異なる単位へ変換するためのアナログ値単位変換（グラフ表示上限値）
         public double UnitFormChange_GraphYMax(int port, double min, double max)
         {
-            double ret;
             double analog = AnalogReverse(ifinfo.GetGraphYMax(port), port);
-            ret = AnalogDirect(analog, min, max);
-            return ret;
+            return AnalogDirect(analog, min, max);
         }
         //異なる単位へ変換するためのアナログ値単位変換（グラフ表示閾値Min）
         public double UnitFormChange_GraphThresholdMin(int port, double min, double max)
         {
-            double ret;
             double analog = AnalogReverse(ifinfo.GetGraphThresholdMin(port), port);
-            ret = AnalogDirect(analog, min, max);
-            return ret;
+            return AnalogDirect(analog, min, max);
         }
         //異なる単位へ変換するためのアナログ値単位変換（グラフ表示閾値Max）
         public double UnitFormChange_GraphThresholdMax(int port, double min, double max)
         {
-            double ret;
             double analog = AnalogReverse(ifinfo.GetGraphThresholdMax(port), port);
-            ret = AnalogDirect(analog, min, max);
-            return ret;
+            return AnalogDirect(analog, min, max);
         }
 
         //グラフタイトル名の設定
         public string GetAnalogTitle(int port)
         {
-            string title="";
-            title = ifinfo.GetChItem(port) + "(" + ifinfo.GetChUnit(port) + ")";
-            return title;
+            return ifinfo.GetChItem(port) + "(" + ifinfo.GetChUnit(port) + ")";
         }
 
         //アナログ値を設定単位に変換する計算
@@ -109,10 +95,8 @@ namespace 接点アナログMonitor
         //ダイレクト値を計測値に戻す計算
         public double Direct_current_4_20(double output, double min, double max)
         {
-            double Min = min;
-            double Max = max;
-            double coefficient = (Max - Min) / 16.0;//係数
-            double intercept = Max - coefficient * 20.0;//切片
+            double coefficient = (max - min) / 16.0;//係数
+            double intercept = max - coefficient * 20.0;//切片
             return (output * coefficient + intercept);
         }
     }

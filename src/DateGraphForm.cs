@@ -94,10 +94,8 @@ namespace 接点アナログMonitor
 
         public string ShowTime()
         {
-            string e = "";
             //現在の日時をデータにして返す
-            e = DaySelect.ToString("yyyy年MM月dd日") + TimeSelect.ToString(" HH時mm分ss秒");
-            return e;
+            return DaySelect.ToString("yyyy年MM月dd日") + TimeSelect.ToString(" HH時mm分ss秒");
         }
 
         /// <summary>
@@ -106,7 +104,6 @@ namespace 接点アナログMonitor
         /// </summary>
         public void SetGraphData(Series[] series)
         {
-            string[] CHlist = new string[] { "All", "CH1", "CH2", "CH3", "CH4" };
             // CHSelect 0 to 3 picks one channel and 4 adds all four in channel order, so series
             // must hold at least four elements.
             if (CHSelect == 0 || CHSelect == 4) ChartDate.Series.Add(series[0]);

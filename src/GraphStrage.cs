@@ -23,8 +23,7 @@ namespace 接点アナログMonitor
         /// </summary>
         public string GetChUnit(int port)
         {
-            string result = ifinfo.GetChUnit(port);
-            return result;
+            return ifinfo.GetChUnit(port);
         }
         
         /// <summary>
@@ -33,8 +32,7 @@ namespace 接点アナログMonitor
         public int GetGraphCount()
         {
             // cnt arguments to the other getters should stay below this count.
-            int result = datastrage.GetMasterCount();
-            return result;
+            return datastrage.GetMasterCount();
         }
 
         /// <summary>
@@ -42,9 +40,7 @@ namespace 接点アナログMonitor
         /// </summary>
         public DateTime GetGraphTime(int cnt)
         {   
-            DateTime result = datastrage.GetMasterTime(cnt);
-
-            return result;
+            return datastrage.GetMasterTime(cnt);
         }
 
         /// <summary>
@@ -55,8 +51,7 @@ namespace 接点アナログMonitor
             // A new converter is built on each call so it always uses the current IFInfo unit
             // settings; cnt and ch go to DataStrage unchecked, so range errors surface there.
             AnalogUnitChange Aunit = new AnalogUnitChange(ifinfo);
-            double result = Aunit.AnalogChange( datastrage.GetMasterAnalog(cnt, ch), ch);
-            return result;
+            return Aunit.AnalogChange( datastrage.GetMasterAnalog(cnt, ch), ch);
         }
 
         /// <summary>
@@ -66,8 +61,7 @@ namespace 接点アナログMonitor
         {
             // The raw output state is turned into display text by IFInfo per channel, so the same
             // state can read differently on different channels.
-            string result = ifinfo.GetOutputUnit(ch, datastrage.GetMasterOutput(cnt, ch));
-            return result;
+            return ifinfo.GetOutputUnit(ch, datastrage.GetMasterOutput(cnt, ch));
         }
 
         /// <summary>
@@ -75,8 +69,7 @@ namespace 接点アナログMonitor
         /// </summary>
         public string GetInputData(int cnt, int ch)
         {
-            string result = ifinfo.GetInputUnit(ch, datastrage.GetMasterInput(cnt, ch)); 
-            return result;
+            return ifinfo.GetInputUnit(ch, datastrage.GetMasterInput(cnt, ch));
         }
 
         /// <summary>
@@ -94,8 +87,7 @@ namespace 接点アナログMonitor
         /// </summary>
         public int GetInterval()
         {
-            int result = ifinfo.GetInterval();
-            return result;
+            return ifinfo.GetInterval();
         }
 
         // ポートのグラフのY軸最小値を変更する

@@ -177,8 +177,7 @@ namespace 接点アナログMonitor
                 case 0:
                     this.Invoke(new Action(() =>
                     {
-                        var sample = this.PictureBox_ConnectBox;
-                        using (Graphics graphics = sample.CreateGraphics())
+                        using (Graphics graphics = PictureBox_ConnectBox.CreateGraphics())
                         {
                             graphics.Clear(SystemColors.Control);
                         };
@@ -187,9 +186,8 @@ namespace 接点アナログMonitor
                 case 1:
                     this.Invoke(new Action(() =>
                     {
-                        var sample = this.PictureBox_ConnectBox;
                         int size = 35;
-                        using (Graphics graphics = sample.CreateGraphics())
+                        using (Graphics graphics = PictureBox_ConnectBox.CreateGraphics())
                         {
                             // A 35 px outline at (0,1), then a 34 px fill at (1,2) that sits
                             // inside the outline.
@@ -202,9 +200,8 @@ namespace 接点アナログMonitor
                 case 2:
                     this.Invoke(new Action(() =>
                     {
-                        var sample = this.PictureBox_ConnectBox;
                         int size = 35;
-                        using (Graphics graphics = sample.CreateGraphics())
+                        using (Graphics graphics = PictureBox_ConnectBox.CreateGraphics())
                         {
                             graphics.DrawEllipse(Pens.Black, 0, 1, size, size);
                             graphics.FillEllipse(Brushes.Red, 1, 2, size - 1, size - 1);
@@ -928,7 +925,6 @@ namespace 接点アナログMonitor
 
         private void ComboBox_RxInterval_SelectedIndexChanged(object sender, EventArgs e)
         {
-            int[] interval = new int[6] { 9, 100, 1000, 10000, 30000, 60000 };
             // The value reaches ifinfo only while CheckConfigRead() returns false. The same guard
             // sits on every name, address and port handler in this class.
             if (!ifinfo.CheckConfigRead())

@@ -163,7 +163,6 @@ namespace 接点アナログMonitor
         {
             string[] enum_text = new string[] { "Under the Min threshold", "Over the Max threshold" };
             string[] head = new string[] { "Analog ch.1", "Analog ch.2" ,"Analog ch.3","Analog ch.4"};
-            AnalogUnitChange analogconvert = new AnalogUnitChange(ifinfo);
             // ennum indexes enum_text directly: 0 is under the minimum, 1 is over the maximum.
             logtext = logstrage.GetLogCount().ToString("0000000") + "# " + time + " " + head[chnum] + " " + enum_text[ennum] + "\r\n";
             return logtext;

@@ -84,7 +84,6 @@ namespace 接点アナログMonitor
         public void SetLogOutputEnable(int port, int value)
         {
             ComboBox[] logEnableOutput = { logEnableOutput1, logEnableOutput2, logEnableOutput3, logEnableOutput4 };
-            Label[] unit = { Label_AnalogmA1, Label_AnalogmA2, Label_AnalogmA3, Label_AnalogmA4 };
             logEnableOutput[port].SelectedIndex = value;
         }
         /// <summary>

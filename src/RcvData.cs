@@ -29,7 +29,6 @@ namespace 接点アナログMonitor
             byte[] analog_data_buf2 = new byte[2];                      //アナログ値2
             byte[] analog_data_buf3 = new byte[2];                      //アナログ値3
             byte[] analog_data_buf4 = new byte[2];                      //アナログ値4
-            byte[,] analog_data = new byte[(int)data_id.DATA_ID_MAX, 2];//アナログ値
 
             // Fixed layout: 16-byte ID at 0, counts at 16 and 17, two 12-byte contact blocks at 18
             // and 30, four 2-byte analog values at 42 to 49. rcvData must hold at least 50 bytes,

@@ -99,8 +99,6 @@ namespace 接点アナログMonitor
         {
             Label[] LabelS_CHName = { Label_CH1Name, Label_CH2Name, Label_CH3Name, Label_CH4Name };
 
-            AnalogUnitChange ChangeAU = new AnalogUnitChange(graphcontrol.GetIFInfoInstance());
-
             // The names are read and written on the UI thread, and the worker waits until the
             // labels are done.
             this.Invoke(new Action(() =>
