@@ -83,9 +83,9 @@ namespace 接点アナログMonitor
       // rows.
       if (beforeTime == DateTime.MinValue)
       {
-        temp = string.Copy("0.0");
+        temp = "0.0";
         line += temp + ",";
-        temp = string.Copy("0.0");
+        temp = "0.0";
         line += temp + ",";
         startTime = nowTime;
       }
@@ -192,7 +192,7 @@ namespace 接点アナログMonitor
                         {
                             //変更したファイル名ファイルの作成を試行し作成できたら通知
                             FileOutput(filedir, backupline);
-                            MessageBox.Show("CSVファイルを新たに作成し出力を行いました\r\n" + filedir.ToString());
+                            MessageBox.Show("CSVファイルを新たに作成し出力を行いました\r\n" + filedir);
                         }
                         catch
                         {

@@ -505,7 +505,7 @@ namespace 接点アナログMonitor
         public void SetContactColor(byte shortopen,Color color)
         {
             // A byte above 2 throws IndexOutOfRangeException because the array has three colours.
-            ContactColor[(int)shortopen] = color;
+            ContactColor[shortopen] = color;
         }
         /*=================================
          * 連続画面接点表示色表示
@@ -513,7 +513,7 @@ namespace 接点アナログMonitor
          * ================================*/
         public Color GetContactColor(byte shortopen)
         {
-            return ContactColor[(int)shortopen];
+            return ContactColor[shortopen];
         }
         /*=============================
          * CSV：YYMMDD_HHMM変更周期設定
