@@ -105,7 +105,7 @@ namespace 接点アナログMonitor
             ChartArea[] chartarea = {chartArea1, chartArea2, chartArea3, chartArea4 };
 
             //ChartAreaのインスタンスを作成
-            for (int i = 0; i < 4; i++)
+            for (int i = 0; i < (int)data_id.DATA_ID_MAX; i++)
             {
                 chartarea[i] = new System.Windows.Forms.DataVisualization.Charting.ChartArea("chartArea");
                 chartarea[i].BackColor = Color.LightGray;
@@ -121,7 +121,7 @@ namespace 接点アナログMonitor
             Legend[] legend = {legend1, legend2, legend3, legend4 };
 
             //Legend
-            for (int i = 0; i < 4; i++)
+            for (int i = 0; i < (int)data_id.DATA_ID_MAX; i++)
             {
                 legend[i] = new Legend();
                 legend[i].Position.Width = 50;
@@ -142,7 +142,7 @@ namespace 接点アナログMonitor
             Axis[] axisx = {AxisX1, AxisX2, AxisX3, AxisX4};
 
             //X軸Axis
-            for (int i = 0; i < 4; i++)
+            for (int i = 0; i < (int)data_id.DATA_ID_MAX; i++)
             {
                 axisx[i] = new Axis();
                 
@@ -188,7 +188,7 @@ namespace 接点アナログMonitor
             Axis[] axisy = { AxisY1, AxisY2, AxisY3, AxisY4 };
 
             //Y軸Axis
-            for (int i = 0; i < 4; i++)
+            for (int i = 0; i < (int)data_id.DATA_ID_MAX; i++)
             {
                 axisy[i] = new Axis();
                 axisy[i].Title = aunit.GetAnalogTitle(i);
@@ -215,12 +215,12 @@ namespace 接点アナログMonitor
             int datacount;
 
             //Series のインスタンス化
-            for (int i = 0; i < 4; i++)
+            for (int i = 0; i < (int)data_id.DATA_ID_MAX; i++)
             {
                 series[i] = new Series();
             }
 
-            for (int i = 0; i < 4; i++)
+            for (int i = 0; i < (int)data_id.DATA_ID_MAX; i++)
             {
                 series[i].XValueType = ChartValueType.Double;
                 series[i].ChartType = SeriesChartType.FastLine; //点、線
@@ -252,7 +252,7 @@ namespace 接点アナログMonitor
                 // the count is 0, no points are added.
                 for (int i = graphstrage.GetGraphCount() - datacount; i < graphstrage.GetGraphCount(); i++)
                 {
-                    for (int j = 0; j < 4; j++)
+                    for (int j = 0; j < (int)data_id.DATA_ID_MAX; j++)
                     {
                         series[j].Points.AddXY((graphstrage.GetGraphTime(i) - startdtime).TotalSeconds, graphstrage.GetGraphData(i, j));
                     }
@@ -271,7 +271,7 @@ namespace 接点アナログMonitor
 
                 for (int i = graphstrage.GetGraphCount() - datacount; i < graphstrage.GetGraphCount(); i++)
                 {
-                    for (int j = 0; j < 4; j++)
+                    for (int j = 0; j < (int)data_id.DATA_ID_MAX; j++)
                     {
                         series[j].Points.AddXY((graphstrage.GetGraphTime(i) - startdtime).TotalSeconds, graphstrage.GetGraphData(i, j));
                     }
@@ -290,7 +290,7 @@ namespace 接点アナログMonitor
 
                 for (int i = graphstrage.GetGraphCount() - datacount; i < graphstrage.GetGraphCount(); i++)
                 {
-                    for (int j = 0; j < 4; j++)
+                    for (int j = 0; j < (int)data_id.DATA_ID_MAX; j++)
                     {
                         series[j].Points.AddXY((graphstrage.GetGraphTime(i) - startdtime).TotalSeconds, graphstrage.GetGraphData(i, j));
                     }
@@ -307,7 +307,7 @@ namespace 接点アナログMonitor
             StripLine[] minline = {thresholdMin1, thresholdMin2, thresholdMin3, thresholdMin4 };
 
             //警報水平ライン
-            for (int i = 0; i < 4; i++)
+            for (int i = 0; i < (int)data_id.DATA_ID_MAX; i++)
             {
                 minline[i] = new StripLine();
                 // Judging by these checks, enable value 1 draws only the lower threshold line, 2
@@ -331,7 +331,7 @@ namespace 接点アナログMonitor
             StripLine[] maxline = { thresholdMax1, thresholdMax2, thresholdMax3, thresholdMax4 };
 
             //警報水平ライン
-            for (int i = 0; i < 4; i++)
+            for (int i = 0; i < (int)data_id.DATA_ID_MAX; i++)
             {
                 maxline[i] = new StripLine();
                 if (graphstrage.GetGraphThresholdEnable(i) == 2 || graphstrage.GetGraphThresholdEnable(i) == 3)

@@ -49,7 +49,7 @@ namespace 接点アナログMonitor
       {
         line += string.Format("InCH{0},", i + 1);
       }
-      for (int i = 0; i < 4; i++)
+      for (int i = 0; i < (int)data_id.DATA_ID_MAX; i++)
       {
         line += string.Format("AnalogCH{0},", i + 1);
       }
@@ -123,7 +123,7 @@ namespace 接点アナログMonitor
         line += ifinfo.GetInputUnit(i, datastrage.GetMasterInputData_New(i)) + ",";
       }
 
-      for (int i = 0; i < 4; i++)
+      for (int i = 0; i < (int)data_id.DATA_ID_MAX; i++)
       {
 
         temp = analogUnitChange.AnalogChange(datastrage.GetMasterAnalog_New(i), i).ToString("0.000");

@@ -149,7 +149,7 @@ namespace 接点アナログMonitor
                 line = LineAdd(line, ifinfo.GetInputName(i));
             }
 
-            for (int i = 0; i < 4; i++)
+            for (int i = 0; i < (int)data_id.DATA_ID_MAX; i++)
             {
                 line = LineAdd(line, ifinfo.GetAnalogName(i));
             }
@@ -165,7 +165,7 @@ namespace 接点アナログMonitor
                 line = LineAdd(line, ifinfo.GetInputUnit(i, 1));
                 line = LineAdd(line, ifinfo.GetInputUnit(i, 2));
             }
-            for (int i = 0; i < 4; i++)
+            for (int i = 0; i < (int)data_id.DATA_ID_MAX; i++)
             {
                 line = LineAdd(line, ifinfo.GetChMin(i).ToString());
                 line = LineAdd(line, ifinfo.GetChMax(i).ToString());
@@ -181,7 +181,7 @@ namespace 接点アナログMonitor
             {
                 line = LineAdd(line, offon[ifinfo.GetLogInputEnable(i)]);
             }
-            for (int i = 0; i < 4; i++)
+            for (int i = 0; i < (int)data_id.DATA_ID_MAX; i++)
             {
                 line = LineAdd(line, ifinfo.GetThresholdMin(i).ToString());
                 line = LineAdd(line, ifinfo.GetThresholdMax(i).ToString());
@@ -189,12 +189,12 @@ namespace 接点アナログMonitor
 
             }
             line = LineAdd(line, MakeItem("グラフ設定"));
-            for (int i = 0; i < 4; i++)
+            for (int i = 0; i < (int)data_id.DATA_ID_MAX; i++)
             {
                 line = LineAdd(line, ifinfo.GetGraphYMin(i).ToString());
                 line = LineAdd(line, ifinfo.GetGraphYMax(i).ToString());
             }
-            for (int i = 0; i < 4; i++)
+            for (int i = 0; i < (int)data_id.DATA_ID_MAX; i++)
             {
                 line = LineAdd(line, ifinfo.GetGraphThresholdMin(i).ToString());
                 line = LineAdd(line, ifinfo.GetGraphThresholdMax(i).ToString());
@@ -264,7 +264,7 @@ namespace 接点アナログMonitor
                     if (line != "---") ifinfo.SetInputName(i, line);
                     else ifinfo.SetInputName(i, null);
                 }
-                for (int i = 0; i < 4; i++)
+                for (int i = 0; i < (int)data_id.DATA_ID_MAX; i++)
                 {
                     line = sr.ReadLine();
                     if (line != "---") ifinfo.SetAnalogName(i, line);
@@ -318,7 +318,7 @@ namespace 接点アナログMonitor
 
                     }
                 }
-                for (int i = 0; i < 4; i++)
+                for (int i = 0; i < (int)data_id.DATA_ID_MAX; i++)
                 {
                     line = sr.ReadLine();
                     try
@@ -383,7 +383,7 @@ namespace 接点アナログMonitor
                         }
                     }
                 }
-                for (int i = 0; i < 4; i++)
+                for (int i = 0; i < (int)data_id.DATA_ID_MAX; i++)
                 {
                     line = sr.ReadLine();
                     try
@@ -419,7 +419,7 @@ namespace 接点アナログMonitor
                         }
                     }
                 }
-                for (int i = 0; i < 4; i++)
+                for (int i = 0; i < (int)data_id.DATA_ID_MAX; i++)
                 {
                     line = sr.ReadLine();
                     if (line == "----------グラフ設定----------") line = sr.ReadLine();
@@ -448,7 +448,7 @@ namespace 接点アナログMonitor
                     }
 
                 }
-                for (int i = 0; i < 4; i++)
+                for (int i = 0; i < (int)data_id.DATA_ID_MAX; i++)
                 {
                     line = sr.ReadLine();
                     try

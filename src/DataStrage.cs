@@ -64,7 +64,7 @@ namespace 接点アナログMonitor
         private DataBuffer<DateTime> timeins { get; set; }
         private DataBuffer<byte>[] outputins { get; set; } = new DataBuffer<byte>[4];
         private DataBuffer<byte>[] inputins { get; set; } = new DataBuffer<byte>[8];
-        private DataBuffer<double>[] analogins { get; set; } = new DataBuffer<double>[4];
+        private DataBuffer<double>[] analogins { get; set; } = new DataBuffer<double>[(int)data_id.DATA_ID_MAX];
     
         private System.Threading.Thread getdata { get; set; }
 
@@ -127,7 +127,7 @@ namespace 接点アナログMonitor
             {
                 inputins[i].Set(ifinfo.GetInputSts(i));
             }
-            for(int i = 0; i < 4; i++)
+            for(int i = 0; i < (int)data_id.DATA_ID_MAX; i++)
             {
                 analogins[i].Set(ifinfo.GetAnalogSts(i));
                 // Min, max and average statistics are fed from the value just stored.
@@ -148,7 +148,7 @@ namespace 接点アナログMonitor
             {
               inputins[i] = new DataBuffer<byte>();
             }
-            for (int i = 0; i < 4; i++)
+            for (int i = 0; i < (int)data_id.DATA_ID_MAX; i++)
             {
               analogins[i] = new DataBuffer<double>();
             }

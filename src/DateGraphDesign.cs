@@ -171,7 +171,7 @@ namespace 接点アナログMonitor
 
             Series[] series = { ch1, ch2, ch3, ch4 };
             Color[] color = { Color.DarkSalmon, Color.DeepSkyBlue, Color.Gold, Color.LimeGreen };
-            for (int i = 0; i < 4; i++)
+            for (int i = 0; i < (int)data_id.DATA_ID_MAX; i++)
             {
                 series[i].ChartType = SeriesChartType.FastLine;//片・ライン
                 series[i].LegendText = "CH" + (i + 1).ToString();
@@ -186,7 +186,7 @@ namespace 接点アナログMonitor
                 if ((graphstrage.GetGraphTime(c) >= graphdateform.GetTarget().AddMinutes(-Defrangetime[graphdateform.GetRangeSelect()])) && (graphstrage.GetGraphTime(c) <= graphdateform.GetTarget().AddMinutes(Defrangetime[graphdateform.GetRangeSelect()])))//見たい期間のデータならば
                 {
                     flag = 1;
-                    for (int ch = 0; ch < 4; ch++)
+                    for (int ch = 0; ch < (int)data_id.DATA_ID_MAX; ch++)
                     {
                         // In all-channels mode the raw mA value is plotted to match the fixed 4–20
                         // axis; otherwise the unit-converted value is used.

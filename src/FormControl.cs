@@ -43,7 +43,7 @@ namespace 接点アナログMonitor
                 logsetform.SetLogInputEnable(ch, ifinfo.GetLogInputEnable(ch));
             }
 
-            for (int ch = 0; ch < 4; ch++)
+            for (int ch = 0; ch < (int)data_id.DATA_ID_MAX; ch++)
             {
                 // Stored values with four or more decimals are shown rounded to three, so the same
                 // form passes FormatCheck when OK is pressed. For example 0.12345 is shown as
@@ -90,7 +90,7 @@ namespace 接点アナログMonitor
                 }
 
 
-                for (int ch = 0; ch <4; ch++)
+                for (int ch = 0; ch < (int)data_id.DATA_ID_MAX; ch++)
                 {
                     // The text was already validated as numeric, so Double.Parse here does not
                     // expect a format error.
@@ -135,7 +135,7 @@ namespace 接点アナログMonitor
 
             }
 
-            for(int ch = 0; ch < 4; ch++)
+            for(int ch = 0; ch < (int)data_id.DATA_ID_MAX; ch++)
             {
                 if ((GetDecimalLength(ifinfo.GetChMin(ch))) >= 4)
                 {
@@ -194,7 +194,7 @@ namespace 接点アナログMonitor
                 }
 
                 //アナログに単位を適用する
-                for (int i = 0; i < 4; i++)
+                for (int i = 0; i < (int)data_id.DATA_ID_MAX; i++)
                 {
                     // The thresholds and graph ranges are rescaled from the new min and max before
                     // SetChMin and SetChMax overwrite the old range. AnalogUnitChange holds the
@@ -239,14 +239,14 @@ namespace 接点アナログMonitor
             // Values are shown with default ToString and are not rounded to three decimals here. A
             // stored value with more decimals would be rejected when OK is pressed until it is
             // edited.
-            for(int ch = 0; ch < 4; ch++)
+            for(int ch = 0; ch < (int)data_id.DATA_ID_MAX; ch++)
             {
                 graphsetform.SetYMin(ch, graphstrage.GetGraphYMin(ch).ToString());
                 graphsetform.SetYMax(ch, graphstrage.GetGraphYMax(ch).ToString());
                 graphsetform.SetUnit(ch, graphstrage.GetChUnit(ch));
             }
 
-            for (int ch = 0; ch < 4; ch++)
+            for (int ch = 0; ch < (int)data_id.DATA_ID_MAX; ch++)
             {
                 graphsetform.SetYThresholdMin(ch, graphstrage.GetGraphThresholdMin(ch).ToString());
                 graphsetform.SetYThresholdMax(ch, graphstrage.GetGraphThresholdMax(ch).ToString());
@@ -277,13 +277,13 @@ namespace 接点アナログMonitor
                 return false;
             }
 
-            for(int ch = 0; ch < 4; ch++)
+            for(int ch = 0; ch < (int)data_id.DATA_ID_MAX; ch++)
             {
                 graphstrage.SetGraphYMin(ch, Double.Parse(graphsetform.GetYMin(ch)));
                 graphstrage.SetGraphYMax(ch, Double.Parse(graphsetform.GetYMax(ch)));
             }
 
-            for(int ch = 0; ch < 4; ch++)
+            for(int ch = 0; ch < (int)data_id.DATA_ID_MAX; ch++)
             {
                 graphstrage.SetGraphThresholdMin(ch, Double.Parse(graphsetform.GetYThresholdMin(ch)));
                 graphstrage.SetGraphThresholdMax(ch, Double.Parse(graphsetform.GetYThresholdMax(ch)));

@@ -88,7 +88,7 @@ namespace 接点アナログMonitor
         {
             bool flag;
             //アナログの閾値の形式チェック
-            for(int i = 0; i < 4; i++)
+            for(int i = 0; i < (int)data_id.DATA_ID_MAX; i++)
             {
                 double min;
                 flag = Double.TryParse(logsetForm.GetThresholdMin(i), out min);
@@ -168,7 +168,7 @@ namespace 接点アナログMonitor
             }
 
             //ｱﾅﾛｸﾞの形式チェック
-            for(int ch = 0; ch < 4; ch++)
+            for(int ch = 0; ch < (int)data_id.DATA_ID_MAX; ch++)
             {
                 double min;
                 flag = Double.TryParse(unitchangeForm.GetMin(ch), out min);
@@ -228,7 +228,7 @@ namespace 接点アナログMonitor
         public bool GraphAxisY(GraphSettingForm form)
         {
             //ｱﾅﾛｸﾞの形式チェック
-            for (int ch = 0; ch < 4; ch++)
+            for (int ch = 0; ch < (int)data_id.DATA_ID_MAX; ch++)
             {
                 double min;
                 if (!Double.TryParse(form.GetYMin(ch), out min))
@@ -271,7 +271,7 @@ namespace 接点アナログMonitor
         public bool GraphThreshold(GraphSettingForm form)
         {
             //ｱﾅﾛｸﾞの形式チェック
-            for (int ch = 0; ch < 4; ch++)
+            for (int ch = 0; ch < (int)data_id.DATA_ID_MAX; ch++)
             {
                 double min;
                 if (!Double.TryParse(form.GetYThresholdMin(ch), out min))

@@ -173,7 +173,7 @@ namespace 接点アナログMonitor
                 word += strage.GetInputData(cnt, ch) + ",";
             }
 
-            for (int ch = 0; ch < 4; ch++)
+            for (int ch = 0; ch < (int)data_id.DATA_ID_MAX; ch++)
             {
                 word += strage.GetGraphData(cnt, ch).ToString("0.000") + ",";
             }
@@ -201,7 +201,7 @@ namespace 接点アナログMonitor
             {
                 item += String.Format("InputCH{0}", ch + 1) + ",";
             }
-            for (int ch = 0; ch < 4; ch++)
+            for (int ch = 0; ch < (int)data_id.DATA_ID_MAX; ch++)
             {
                 item += String.Format("AnalogCH{0}", ch + 1) + ",";
             }

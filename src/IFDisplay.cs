@@ -44,7 +44,7 @@ namespace 接点アナログMonitor
                 }
                 // Unit is refreshed on every channel pass, before min and max, so all four
                 // channels show the current unit.
-                for(int i = 0; i < 4; i++)
+                for(int i = 0; i < (int)data_id.DATA_ID_MAX; i++)
                 {
                     ifform.SetAnalogSts(i, datastrage.GetMasterAnalog_New(i));
                     ifform.SetAnalogAVG(i, datastrage.GetMasterAnalogAvg(i));

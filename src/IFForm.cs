@@ -446,7 +446,7 @@ namespace 接点アナログMonitor
             };
             this.Invoke(new Action(() =>
             {
-                for (int i = 0; i < 4; i++)
+                for (int i = 0; i < (int)data_id.DATA_ID_MAX; i++)
                 {
                     LabelS_AnalogUnit[i].Text = ifinfo.GetChUnit(i);
                 }
@@ -608,7 +608,7 @@ namespace 接点アナログMonitor
                     OutputName[i].BackColor = Color.White;
                     OutputName[i].ForeColor = Color.Black;
                 }
-                for (int i = 0; i < 4; i++)
+                for (int i = 0; i < (int)data_id.DATA_ID_MAX; i++)
                 {
                     AnalogName[i].BackColor = Color.White;
                     AnalogName[i].ForeColor = Color.Black;

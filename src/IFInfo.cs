@@ -40,7 +40,7 @@ namespace 接点アナログMonitor
         string csvdir { get; set; } = "";//CSV出力先フォルダー
         string[] OutputName { get; set; } = new string[4];//出力端子名
         string[] InputName { get; set; } = new string[8];//入力端子名
-        string[] AnalogName { get; set; } = new string[4];//電流入力CH名
+        string[] AnalogName { get; set; } = new string[(int)data_id.DATA_ID_MAX];//電流入力CH名
         /// <summary>
         /// Per-channel display range that the raw mA reading is scaled into; the defaults 4 and 20
         /// leave the value in mA.
@@ -69,7 +69,7 @@ namespace 接点アナログMonitor
         /// Holds 0 to 3 per channel: 0 none, 1 min only, 2 max only, 3 both, as IFLogProcess and
         /// DateGraphDesign read it.
         /// </summary>
-        int[] thresholdEnable { get; set; } = new int[4];//Thresholdenable
+        int[] thresholdEnable { get; set; } = new int[(int)data_id.DATA_ID_MAX];//Thresholdenable
         int[] logOutputEnable { get; set; } = new int[4];//Outputlogenable
         int[] logInputEnable { get; set; } = new int[8];//Inputlogenable
         /// <summary>
@@ -86,7 +86,7 @@ namespace 接点アナログMonitor
         /// stay 0.
         /// </summary>
         byte[] outputSts { get; set; } = new byte[12];//出力端子状態
-        double[] adsSts { get; set; } = new double[4];//ADS値
+        double[] adsSts { get; set; } = new double[(int)data_id.DATA_ID_MAX];//ADS値
         bool ConnectSts { get; set; } = false;//接続状態（new）
         bool ConnectSts_Raw { get; set; } = false;//接続状態（受信のみ）
         int packetRev1 { get; set; } = 0;//受信カウンター１
@@ -100,7 +100,7 @@ namespace 接点アナログMonitor
         double[] GraphYMax { get; set; } = { 20, 20, 20, 20 };//Graph YMax
         double[] GraphYThresholdMin { get; set; } = { 4, 4, 4, 4 };//Graph YMin Threshold
         double[] GraphYThresholdMax { get; set; } = { 20, 20, 20, 20 };//Graph YMax Threshold
-        int[] GraphYThresholdEnable { get; set; } = new int[4];//Graph Thresholdenable
+        int[] GraphYThresholdEnable { get; set; } = new int[(int)data_id.DATA_ID_MAX];//Graph Thresholdenable
         /// <summary>
         /// Set when the CSV folder changes while CSV output is on, so the writer can start a new
         /// file; cleared through SetCSVFileChangeFlag.

@@ -26,8 +26,8 @@ namespace 接点アナログMonitor
         /// Latches per channel so a crossing is logged only once until the value returns inside the
         /// limit.
         /// </summary>
-        bool[] threminflag { get; set; } = new bool[4];
-        bool[] thremaxflag { get; set; } = new bool[4];
+        bool[] threminflag { get; set; } = new bool[(int)data_id.DATA_ID_MAX];
+        bool[] thremaxflag { get; set; } = new bool[(int)data_id.DATA_ID_MAX];
         /*========================
          * 開始処理
          * =====================*/
@@ -64,7 +64,7 @@ namespace 接点アナログMonitor
             {
                 InputJudge(i);
             }
-            for (int i = 0; i < 4; i++)
+            for (int i = 0; i < (int)data_id.DATA_ID_MAX; i++)
             {
                 AnalogJudge(i);
             }

@@ -89,7 +89,7 @@ namespace 接点アナログMonitor
             // passed in needs at least four entries.
             Chart[] ChartS_CH = { Chart_CH1, Chart_CH2, Chart_CH3, Chart_CH4 };
 
-            for (int j = 0; j < 4; j++)
+            for (int j = 0; j < (int)data_id.DATA_ID_MAX; j++)
             {
                 ChartS_CH[j].Series.Add(series[j]);
             }
@@ -103,7 +103,7 @@ namespace 接点アナログMonitor
             // labels are done.
             this.Invoke(new Action(() =>
             {
-                for(int CH = 0; CH < 4; CH ++)
+                for(int CH = 0; CH < (int)data_id.DATA_ID_MAX; CH ++)
                 {
                     string CHName = graphcontrol.GetIFInfoInstance().GetAnalogName(CH);
 
@@ -133,7 +133,7 @@ namespace 接点アナログMonitor
         {
             // グラフを表示する画面へ連想値として画面情報を格納
             Chart[] ChartS_CH = { Chart_CH1, Chart_CH2, Chart_CH3, Chart_CH4 };
-            for (int i = 0; i < 4; i++)
+            for (int i = 0; i < (int)data_id.DATA_ID_MAX; i++)
             {
                 ChartS_CH[i].ChartAreas.Add(grapharea[i]);
             }
@@ -146,7 +146,7 @@ namespace 接点アナログMonitor
         {
             // グラフを表示する画面へ連想値としてX軸情報を格納
             Chart[] ChartS_CH = { Chart_CH1, Chart_CH2, Chart_CH3, Chart_CH4 };
-            for (int i = 0; i < 4; i++)
+            for (int i = 0; i < (int)data_id.DATA_ID_MAX; i++)
             {
                 // The area is looked up by the name "chartArea", not the designer's "ChartArea1".
                 // SetGraphArea must already have added areas with that name.
@@ -161,7 +161,7 @@ namespace 接点アナログMonitor
         {
             // グラフを表示する画面へ連想値としてY軸情報を格納
             Chart[] ChartS_CH = { Chart_CH1, Chart_CH2, Chart_CH3, Chart_CH4 };
-            for (int i = 0; i < 4; i++)
+            for (int i = 0; i < (int)data_id.DATA_ID_MAX; i++)
             {
                 ChartS_CH[i].ChartAreas["chartArea"].AxisY = axis[i];
             }
@@ -174,7 +174,7 @@ namespace 接点アナログMonitor
         { 
         // グラフを表示する画面へ連想値として指標情報を格納
         Chart[] ChartS_CH = { Chart_CH1, Chart_CH2, Chart_CH3, Chart_CH4 };
-            for (int i = 0; i < 4; i++)
+            for (int i = 0; i < (int)data_id.DATA_ID_MAX; i++)
             {
                 // The legend is keyed by the same name as the chart area, "chartArea".
                 ChartS_CH[i].Legends["chartArea"] = legend[i];
@@ -190,7 +190,7 @@ namespace 接点アナログMonitor
         public void SetGraphStripLine(StripLine[] stripLineMin,StripLine[] stripLineMax)
         {
             Chart[] ChartS_CH = { Chart_CH1, Chart_CH2, Chart_CH3, Chart_CH4 };
-            for (int i = 0; i < 4; i++)
+            for (int i = 0; i < (int)data_id.DATA_ID_MAX; i++)
             {
                 // Each call appends one lower line and one upper line per chart. Nothing here
                 // removes lines added by earlier calls.
